@@ -5,7 +5,7 @@ using System.Data;
 using System.Reflection;
 
 using EBiblioteka;
-using EBiblioteka.Biblioteka;
+using static EBiblioteka.Biblioteka;
 
 using EDeklaracje.Properties;
 

@@ -6,9 +6,7 @@ using System.Reflection;
 using Microsoft.Win32;
 using System.Data.OleDb;
 using EBiblioteka;
-using EIntegracja;
 using System.Data.SqlClient;
-using EBinding;
 
 namespace EDeklaracje
 {

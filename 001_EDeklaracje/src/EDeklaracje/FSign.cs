@@ -68,7 +68,7 @@ namespace EDeklaracje
             // one.
             long ID = Convert.ToInt64(Gf.dGDoc["LP", Gf.dGDoc.SelectedRows[0].Index].Value.ToString());
 
-            SQL.MySQLite mSQL = new SQL.MySQLite();
+            EBiblioteka.SQL.MySQLite mSQL = new EBiblioteka.SQL.MySQLite();
             SQLiteDataReader Dr = mSQL.SQLSelect("Document", ID);
            
             Dr.Read();

@@ -1,6 +1,6 @@
 using System;
 
-namespace SQL
+namespace EBiblioteka.SQL
 {
 	public class Database
 	{

@@ -5,7 +5,7 @@ using System.Data.SQLite;
 using System.Windows.Forms;
 using System.Reflection;
 
-namespace SQL
+namespace EBiblioteka.SQL
 {
     public class MySQLite
     {
@@ -79,7 +79,7 @@ namespace SQL
             SQLConnectToDatabase();
 
             SQLiteDataReader Dr = SQLQuery("PRAGMA table_info(" + TableName+")");
-            if (Dr.FieldCount == 0)
+            if (!Dr.HasRows)
             {
                 string Sql = "";
                 Sql = "CREATE TABLE " + TableName + " (";
