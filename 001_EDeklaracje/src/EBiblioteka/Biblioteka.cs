@@ -56,6 +56,11 @@ namespace EBiblioteka
         }
 
         /// <summary>
+        /// Rodzaj identyfikatora podatkowego (SPodmiot.IdentyfikatorPodatkowy)
+        /// </summary>
+        public enum Identyfikator { Brak = 0, NIP = 1, PESEL = 2 }
+
+        /// <summary>
         /// Dane podmiotu
         /// </summary>
         public struct SPodmiot

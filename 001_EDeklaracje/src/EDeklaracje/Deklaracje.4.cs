@@ -476,62 +476,62 @@ namespace EDeklaracje
                 }
                 switch (p.Name)
                 {
-                    // For this choice the element defaults to P_194 carrying its amount, even when
-                    // that is zero; any positive P_195 replaces it, so P_195 wins when both are
+                    // For this choice the element defaults to P_186 carrying its amount, even when
+                    // that is zero; any positive P_187 replaces it, so P_187 wins when both are
                     // positive.
                     case "ItemElementName":
 
-                        decimal P_194 = b.DecGetValue(DXML, "PIT36_" + DN + ".P_194");
-                        decimal P_195 = b.DecGetValue(DXML, "PIT36_" + DN + ".P_195");
-                        PozSzcz.ItemElementName = Pit36.ItemChoiceType1.P_194;
-                        PozSzcz.Item = P_194;
-                        if (P_195 > 0)
+                        decimal P_186 = b.DecGetValue(DXML, "PIT36_" + DN + ".P_186");
+                        decimal P_187 = b.DecGetValue(DXML, "PIT36_" + DN + ".P_187");
+                        PozSzcz.ItemElementName = Pit36.ItemChoiceType1.P_186;
+                        PozSzcz.Item = P_186;
+                        if (P_187 > 0)
                         {
-                            PozSzcz.ItemElementName = Pit36.ItemChoiceType1.P_195;
-                            PozSzcz.Item = P_195;
+                            PozSzcz.ItemElementName = Pit36.ItemChoiceType1.P_187;
+                            PozSzcz.Item = P_187;
                         }
                         break;
 
-                    // Same rule as above: P_205 is the default, and a positive P_207 overrides it.
+                    // Same rule as above: P_199 is the default, and a positive P_201 overrides it.
                     case "Item1ElementName":
 
-                        decimal P_205 = b.DecGetValue(DXML, "PIT36_" + DN + ".P_205");
-                        decimal P_207 = b.DecGetValue(DXML, "PIT36_" + DN + ".P_207");
-                        PozSzcz.Item1ElementName = Pit36.Item1ChoiceType.P_205;
-                        PozSzcz.Item1 = P_205;
-                        if (P_207 > 0)
+                        decimal P_199 = b.DecGetValue(DXML, "PIT36_" + DN + ".P_199");
+                        decimal P_201 = b.DecGetValue(DXML, "PIT36_" + DN + ".P_201");
+                        PozSzcz.Item1ElementName = Pit36.Item1ChoiceType.P_199;
+                        PozSzcz.Item1 = P_199;
+                        if (P_201 > 0)
                         {
-                            PozSzcz.Item1ElementName = Pit36.Item1ChoiceType.P_207;
-                            PozSzcz.Item1 = P_207;
+                            PozSzcz.Item1ElementName = Pit36.Item1ChoiceType.P_201;
+                            PozSzcz.Item1 = P_201;
                         }
                         break;
 
-                    // Same rule: P_206 is the default, and a positive P_208 overrides it.
+                    // Same rule: P_200 is the default, and a positive P_202 overrides it.
                     case "Item2ElementName":
 
-                        decimal P_206 = b.DecGetValue(DXML, "PIT36_" + DN + ".P_206");
-                        decimal P_208 = b.DecGetValue(DXML, "PIT36_" + DN + ".P_208");
-                        PozSzcz.Item2ElementName = Pit36.Item2ChoiceType.P_206;
-                        PozSzcz.Item2 = P_206;
+                        decimal P_200 = b.DecGetValue(DXML, "PIT36_" + DN + ".P_200");
+                        decimal P_202 = b.DecGetValue(DXML, "PIT36_" + DN + ".P_202");
+                        PozSzcz.Item2ElementName = Pit36.Item2ChoiceType.P_200;
+                        PozSzcz.Item2 = P_200;
 
-                        if (P_208 > 0)
+                        if (P_202 > 0)
                         {
-                            PozSzcz.Item2ElementName = Pit36.Item2ChoiceType.P_208;
-                            PozSzcz.Item2 = P_208;
+                            PozSzcz.Item2ElementName = Pit36.Item2ChoiceType.P_202;
+                            PozSzcz.Item2 = P_202;
                         }
                         break;
 
-                    // Same rule: P_209 is the default, and a positive P_210 overrides it.
+                    // Same rule: P_203 is the default, and a positive P_204 overrides it.
                     case "Item3ElementName":
 
-                        decimal P_209 = b.DecGetValue(DXML, "PIT36_" + DN + ".P_209");
-                        decimal P_210 = b.DecGetValue(DXML, "PIT36_" + DN + ".P_210");
-                        PozSzcz.Item3ElementName = Pit36.Item3ChoiceType.P_209;
-                        PozSzcz.Item3 = P_209;
-                        if (P_210 > 0)
+                        decimal P_203 = b.DecGetValue(DXML, "PIT36_" + DN + ".P_203");
+                        decimal P_204 = b.DecGetValue(DXML, "PIT36_" + DN + ".P_204");
+                        PozSzcz.Item3ElementName = Pit36.Item3ChoiceType.P_203;
+                        PozSzcz.Item3 = P_203;
+                        if (P_204 > 0)
                         {
-                            PozSzcz.Item3ElementName = Pit36.Item3ChoiceType.P_210;
-                            PozSzcz.Item3 = P_210;
+                            PozSzcz.Item3ElementName = Pit36.Item3ChoiceType.P_204;
+                            PozSzcz.Item3 = P_204;
                         }
                         break;
                 }

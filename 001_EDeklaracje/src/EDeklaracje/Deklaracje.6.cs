@@ -100,66 +100,6 @@ namespace EDeklaracje {
             return PIT_UZ;
         }
 
-        /// <summary>
-        /// Builds one PIT/M attachment. NrDruku and PM select which copy's entries are read from
-        /// DXML, and PM also decides which taxpayer fills Podmiot1.
-        /// </summary>
-        public Pit36.Zalacznik_PIT_M Pit36_M(List<EBiblioteka.Biblioteka.DXMLElement> DXML, EBiblioteka.Biblioteka.SNaglowek sNaglowek, EBiblioteka.Biblioteka.SPodmiot sPodmiot1,
-                   EBiblioteka.Biblioteka.SPodmiot sPodmiot2, int NrDruku, int PM)
-        {
-            Pit36.Zalacznik_PIT_M deklaracja = new Pit36.Zalacznik_PIT_M();
-            deklaracja.Naglowek = Naglowek_Pit36_PitM(sNaglowek, DXML, NrDruku, PM);
-
-            // PM 0 and 1 both take the first taxpayer and PM 2 takes the second. Any other PM
-            // leaves Podmiot1 unset.
-            if (PM == 0) deklaracja.Podmiot1 = Podmiot1_Pit36_PitM(sPodmiot1);
-            if (PM == 1) deklaracja.Podmiot1 = Podmiot1_Pit36_PitM(sPodmiot1);
-            if (PM == 2) deklaracja.Podmiot1 = Podmiot1_Pit36_PitM(sPodmiot2);
-
-            deklaracja.PozycjeSzczegolowe = PozycjeSzczegolowe_Pit36_PitM(DXML, NrDruku, PM);
-
-            return deklaracja;
-        }
-
-
-        /// <summary>
-        /// Builds one PIT/B attachment. It follows the same PM rule for the taxpayer as Pit36_M.
-        /// </summary>
-        public Pit36.Zalacznik_PIT_B Pit36_B(List<EBiblioteka.Biblioteka.DXMLElement> DXML, EBiblioteka.Biblioteka.SNaglowek sNaglowek, EBiblioteka.Biblioteka.SPodmiot sPodmiot1,
-                                               EBiblioteka.Biblioteka.SPodmiot sPodmiot2, int NrDruku, int PM)
-        {
-            Pit36.Zalacznik_PIT_B deklaracja = new Pit36.Zalacznik_PIT_B();
-            deklaracja.Naglowek = Naglowek_Pit36_PitB(sNaglowek, DXML, NrDruku, PM);
-
-            if (PM == 0) deklaracja.Podmiot1 = Podmiot1_Pit36_PitB(sPodmiot1);
-            if (PM == 1) deklaracja.Podmiot1 = Podmiot1_Pit36_PitB(sPodmiot1);
-            if (PM == 2) deklaracja.Podmiot1 = Podmiot1_Pit36_PitB(sPodmiot2);
-
-            deklaracja.PozycjeSzczegolowe = PozycjeSzczegolowe_Pit36_PitB(DXML, NrDruku, PM);
-
-            return deklaracja;
-        }
-
-
-        /// <summary>
-        /// Builds one PIT/Z attachment. PM 0 and 1 use the first taxpayer, PM 2 uses the second,
-        /// and any other value leaves Podmiot1 unset.
-        /// </summary>
-        public Pit36.Zalacznik_PIT_Z Pit36_Z(List<EBiblioteka.Biblioteka.DXMLElement> DXML, EBiblioteka.Biblioteka.SNaglowek sNaglowek, EBiblioteka.Biblioteka.SPodmiot sPodmiot1,
-                                               EBiblioteka.Biblioteka.SPodmiot sPodmiot2, int NrDruku, int PM)
-        {
-            Pit36.Zalacznik_PIT_Z deklaracja = new Pit36.Zalacznik_PIT_Z();
-            deklaracja.Naglowek = Naglowek_Pit36_PitZ(sNaglowek, DXML, NrDruku, PM);
-
-            if (PM == 0) deklaracja.Podmiot1 = Podmiot1_Pit36_PitZ(sPodmiot1);
-            if (PM == 1) deklaracja.Podmiot1 = Podmiot1_Pit36_PitZ(sPodmiot1);
-            if (PM == 2) deklaracja.Podmiot1 = Podmiot1_Pit36_PitZ(sPodmiot2);
-
-            deklaracja.PozycjeSzczegolowe = PozycjeSzczegolowe_Pit36_PitZ(DXML, NrDruku, PM);
-
-            return deklaracja;
-        }
-
          /// <summary>
          /// Builds the PIT/M header. It has the side effect of appending the form code and variant
          /// to WyslaneDeklaracje.

@@ -328,24 +328,24 @@ namespace EDeklaracje
                         pi.SetValue(ps, false, null);
                     }
                 }
-                // ItemElementName is a choice between P_128 and P_129: P_128 is the default, and
-                // P_129 is used only when its value is above zero.
+                // ItemElementName is a choice between P_120 and P_121: P_120 is the default, and
+                // P_121 is used only when its value is above zero.
                 switch (pi.Name)
                 {
                     case "ItemElementName":
-                        string p128 = bib.GetValue(DXML, "PIT37_" + nr + ".P_128");
-                        string p129 = bib.GetValue(DXML, "PIT37_" + nr + ".P_129");
+                        string p120 = bib.GetValue(DXML, "PIT37_" + nr + ".P_120");
+                        string p121 = bib.GetValue(DXML, "PIT37_" + nr + ".P_121");
 
-                        ps.ItemElementName = Pit37.ItemChoiceType1.P_128;
-                        ps.Item = p128;
-                        // Convert.ToDecimal throws on an empty or non-numeric P_129 field and
+                        ps.ItemElementName = Pit37.ItemChoiceType1.P_120;
+                        ps.Item = p120;
+                        // Convert.ToDecimal throws on an empty or non-numeric P_121 field and
                         // parses by the current culture.
-                        decimal Dp129 = Convert.ToDecimal(p129);
+                        decimal Dp121 = Convert.ToDecimal(p121);
 
-                        if (Dp129 > 0)
+                        if (Dp121 > 0)
                         {
-                            ps.ItemElementName = Pit37.ItemChoiceType1.P_129;
-                            ps.Item = p129;
+                            ps.ItemElementName = Pit37.ItemChoiceType1.P_121;
+                            ps.Item = p121;
                         }
                         break;
                 }
@@ -622,12 +622,12 @@ namespace EDeklaracje
             if (items1[0].ToString() != "")
             {
                 czyTo = true;
-                // When P_E1 has a value, only one item is sent, tagged P_E2; items still points at
+                // When P_E1 has a value, only one item is sent, tagged P_E1; items still points at
                 // the four-slot array, so items[0] is the P_E1 text read in the loop.
                 items1 = new object[1];
                 items1[0] = items[0];
                 ps.ItemsElementName = new Pit37.ItemsChoiceType[1];
-                ps.ItemsElementName[0] = Pit37.ItemsChoiceType.P_E2;
+                ps.ItemsElementName[0] = Pit37.ItemsChoiceType.P_E1;
 
             }
             else
@@ -645,19 +645,19 @@ namespace EDeklaracje
                 // P_E3 and date values shifted into slots 0..2 of the new array.
                 if (items[1].ToString() != "")
                 {
-                    ps.ItemsElementName[0] = Pit37.ItemsChoiceType.P_E3;
+                    ps.ItemsElementName[0] = Pit37.ItemsChoiceType.P_E2;
                 }
                 items1[0] = items[1];
 
                 if (items[2].ToString() != "")
                 {
-                    ps.ItemsElementName[1] = Pit37.ItemsChoiceType.P_E4;
+                    ps.ItemsElementName[1] = Pit37.ItemsChoiceType.P_E3;
                 }
                 items1[1] = items[2];
 
                 if (items[3].ToString() != "")
                 {
-                    ps.ItemsElementName[2] = Pit37.ItemsChoiceType.P_E5;
+                    ps.ItemsElementName[2] = Pit37.ItemsChoiceType.P_E4;
                 }
                 items1[2] = items[3];
             }

@@ -563,40 +563,40 @@ namespace EDeklaracje
                 }
                 // These three pairs are XML choices, so only one element of each pair is written.
                 // The first element is the default, and the second replaces it only when its value
-                // is greater than zero. For example, P_46=120 and P_47=80 give P_47=80; P_47=0
-                // gives P_46=120, even when P_46 is also 0.
+                // is greater than zero. For example, P_56=120 and P_57=80 give P_57=80; P_57=0
+                // gives P_56=120, even when P_56 is also 0.
                 switch (p.Name)
                 {
                     case "ItemElementName":
-                        lPOZ46 = Fun.DecGetValue(DXML, "PIT36L_" + sNumerPozycji + ".P_46");
-                        lPOZ47 = Fun.DecGetValue(DXML, "PIT36L_" + sNumerPozycji + ".P_47");
-                        szczegoly.ItemElementName = Pit36L.ItemChoiceType.P_46;
+                        lPOZ46 = Fun.DecGetValue(DXML, "PIT36L_" + sNumerPozycji + ".P_56");
+                        lPOZ47 = Fun.DecGetValue(DXML, "PIT36L_" + sNumerPozycji + ".P_57");
+                        szczegoly.ItemElementName = Pit36L.ItemChoiceType.P_56;
                         szczegoly.Item = lPOZ46;
                         if (lPOZ47 > 0)
                         {
-                            szczegoly.ItemElementName = Pit36L.ItemChoiceType.P_47;
+                            szczegoly.ItemElementName = Pit36L.ItemChoiceType.P_57;
                             szczegoly.Item = lPOZ47;
                         }
                         break;
                     case "Item1ElementName":
-                        lPOZ53 = Fun.DecGetValue(DXML, "PIT36L_" + sNumerPozycji + ".P_53");
-                        lPOZ54 = Fun.DecGetValue(DXML, "PIT36L_" + sNumerPozycji + ".P_54");
-                        szczegoly.Item1ElementName = Pit36L.Item1ChoiceType.P_53;
+                        lPOZ53 = Fun.DecGetValue(DXML, "PIT36L_" + sNumerPozycji + ".P_64");
+                        lPOZ54 = Fun.DecGetValue(DXML, "PIT36L_" + sNumerPozycji + ".P_65");
+                        szczegoly.Item1ElementName = Pit36L.Item1ChoiceType.P_64;
                         szczegoly.Item1 = lPOZ53;
                         if (lPOZ54 > 0)
                         {
-                            szczegoly.Item1ElementName = Pit36L.Item1ChoiceType.P_54;
+                            szczegoly.Item1ElementName = Pit36L.Item1ChoiceType.P_65;
                             szczegoly.Item1 = lPOZ54;
                         }
                         break;
                     case "Item2ElementName":
-                        lPOZ55 = Fun.DecGetValue(DXML, "PIT36L_" + sNumerPozycji + ".P_55");
-                        lPOZ56 = Fun.DecGetValue(DXML, "PIT36L_" + sNumerPozycji + ".P_56");
-                        szczegoly.Item2ElementName = Pit36L.Item2ChoiceType.P_55;
+                        lPOZ55 = Fun.DecGetValue(DXML, "PIT36L_" + sNumerPozycji + ".P_66");
+                        lPOZ56 = Fun.DecGetValue(DXML, "PIT36L_" + sNumerPozycji + ".P_67");
+                        szczegoly.Item2ElementName = Pit36L.Item2ChoiceType.P_66;
                         szczegoly.Item2 = lPOZ55;
                         if (lPOZ56 > 0)
                         {
-                            szczegoly.Item2ElementName = Pit36L.Item2ChoiceType.P_56;
+                            szczegoly.Item2ElementName = Pit36L.Item2ChoiceType.P_67;
                             szczegoly.Item2 = lPOZ56;
                         }
                         break;

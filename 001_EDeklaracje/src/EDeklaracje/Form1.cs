@@ -1199,6 +1199,9 @@ namespace EDeklaracje
 
         private void dGDoc_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
+            // Mono enters a row as soon as it is added to the list, before its cells are filled.
+            if (dGDoc["UID", e.RowIndex].Value == null) return;
+
             TabDocSelectedIndex = e.RowIndex;
 
             Lib.PD = Lib.SetTable(TabDocSelectedIndex, Lib.PD, dGDoc, tabControlDoc, bSend, bDel, TP1, TP2, LKod);

@@ -8,6 +8,27 @@ namespace EDeklaracje_soltevio
     internal partial class Deklaracje
     {
         /// <summary>
+        /// Builds one PIT/M attachment. NrDruku and PM select which copy's entries are read from
+        /// DXML, and PM also decides which taxpayer fills Podmiot1.
+        /// </summary>
+        public Zalacznik_PIT_M Pit36_M(List<Biblioteka.DXMLElement> DXML, Biblioteka.SNaglowek sNaglowek, Biblioteka.SPodmiot sPodmiot1,
+                   Biblioteka.SPodmiot sPodmiot2, int NrDruku, int PM)
+        {
+            Zalacznik_PIT_M deklaracja = new Zalacznik_PIT_M();
+            deklaracja.Naglowek = Naglowek_Pit36_PitM(sNaglowek, DXML, NrDruku, PM);
+
+            // PM 0 and 1 both take the first taxpayer and PM 2 takes the second. Any other PM
+            // leaves Podmiot1 unset.
+            if (PM == 0) deklaracja.Podmiot1 = Podmiot1_Pit36_PitM(sPodmiot1);
+            if (PM == 1) deklaracja.Podmiot1 = Podmiot1_Pit36_PitM(sPodmiot1);
+            if (PM == 2) deklaracja.Podmiot1 = Podmiot1_Pit36_PitM(sPodmiot2);
+
+            deklaracja.PozycjeSzczegolowe = PozycjeSzczegolowe_Pit36_PitM(DXML, NrDruku, PM);
+
+            return deklaracja;
+        }
+
+        /// <summary>
         /// Builds the PIT/B header. The variant comes from the user's data and the form code keeps
         /// the default of its generated type.
         /// </summary>
@@ -79,6 +100,25 @@ namespace EDeklaracje_soltevio
             SpecifiedPitB(DXML, "PITB_" + PM2);
             return PozycjeSzczegolowe;
         }
+
+        /// <summary>
+        /// Builds one PIT/B attachment. It follows the same PM rule for the taxpayer as Pit36_M.
+        /// </summary>
+        public Zalacznik_PIT_B Pit36_B(List<Biblioteka.DXMLElement> DXML, Biblioteka.SNaglowek sNaglowek, Biblioteka.SPodmiot sPodmiot1,
+                                               Biblioteka.SPodmiot sPodmiot2, int NrDruku, int PM)
+        {
+            Zalacznik_PIT_B deklaracja = new Zalacznik_PIT_B();
+            deklaracja.Naglowek = Naglowek_Pit36_PitB(sNaglowek, DXML, NrDruku, PM);
+
+            if (PM == 0) deklaracja.Podmiot1 = Podmiot1_Pit36_PitB(sPodmiot1);
+            if (PM == 1) deklaracja.Podmiot1 = Podmiot1_Pit36_PitB(sPodmiot1);
+            if (PM == 2) deklaracja.Podmiot1 = Podmiot1_Pit36_PitB(sPodmiot2);
+
+            deklaracja.PozycjeSzczegolowe = PozycjeSzczegolowe_Pit36_PitB(DXML, NrDruku, PM);
+
+            return deklaracja;
+        }
+
         public TNaglowek_PIT_Z Naglowek_Pit36_PitZ(Biblioteka.SNaglowek sNaglowek, List<Biblioteka.DXMLElement> DXML, int NrDruku, int PM)
         {
             string PM2 = NrDruku.ToString() + "." + PM.ToString();
@@ -129,6 +169,26 @@ namespace EDeklaracje_soltevio
             SpecifiedPitZ(DXML, "PITZ_" + PM2);
             return PozycjeSzczegolowe;
         }
+
+        /// <summary>
+        /// Builds one PIT/Z attachment. PM 0 and 1 use the first taxpayer, PM 2 uses the second,
+        /// and any other value leaves Podmiot1 unset.
+        /// </summary>
+        public Zalacznik_PIT_Z Pit36_Z(List<Biblioteka.DXMLElement> DXML, Biblioteka.SNaglowek sNaglowek, Biblioteka.SPodmiot sPodmiot1,
+                                               Biblioteka.SPodmiot sPodmiot2, int NrDruku, int PM)
+        {
+            Zalacznik_PIT_Z deklaracja = new Zalacznik_PIT_Z();
+            deklaracja.Naglowek = Naglowek_Pit36_PitZ(sNaglowek, DXML, NrDruku, PM);
+
+            if (PM == 0) deklaracja.Podmiot1 = Podmiot1_Pit36_PitZ(sPodmiot1);
+            if (PM == 1) deklaracja.Podmiot1 = Podmiot1_Pit36_PitZ(sPodmiot1);
+            if (PM == 2) deklaracja.Podmiot1 = Podmiot1_Pit36_PitZ(sPodmiot2);
+
+            deklaracja.PozycjeSzczegolowe = PozycjeSzczegolowe_Pit36_PitZ(DXML, NrDruku, PM);
+
+            return deklaracja;
+        }
+
         public TNaglowek_PIT_ZG Naglowek_Pit36_PitZG(Biblioteka.SNaglowek sNaglowek, List<Biblioteka.DXMLElement> DXML, int NrDruku, int PM)
         {
             string PM2 = NrDruku.ToString() + "." + PM.ToString();

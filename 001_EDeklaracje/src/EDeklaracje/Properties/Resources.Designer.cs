@@ -1,0 +1,39 @@
+namespace EDeklaracje.Properties {
+    using System;
+    
+    
+    /// <summary>
+    ///   A strongly-typed resource class, for looking up localized strings, etc.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal class Resources {
+        
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        internal Resources() {
+        }
+        
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("EDeklaracje.Properties.Resources", typeof(Resources).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+        
+        internal static System.Drawing.Bitmap filepit1616 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("filepit1616")));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap sign {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("sign")));
+            }
+        }
+    }
+}

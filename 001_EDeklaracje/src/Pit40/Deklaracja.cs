@@ -1,0 +1,147 @@
+namespace Pit40 {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.450")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2012/12/07/1075/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://crd.gov.pl/wzor/2012/12/07/1075/", IsNullable=false)]
+    public class Deklaracja {
+        
+        private TNaglowek naglowekField;
+        
+        private DeklaracjaPodmiot1 podmiot1Field;
+        
+        private DeklaracjaPodmiot2 podmiot2Field;
+        
+        private PozycjeSzczegolowe pozycjeSzczegoloweField;
+        
+        private DeklaracjaZalaczniki zalacznikiField;
+        
+        /// <remarks/>
+        public TNaglowek Naglowek {
+            get {
+                return this.naglowekField;
+            }
+            set {
+                this.naglowekField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public DeklaracjaPodmiot1 Podmiot1 {
+            get {
+                return this.podmiot1Field;
+            }
+            set {
+                this.podmiot1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public DeklaracjaPodmiot2 Podmiot2 {
+            get {
+                return this.podmiot2Field;
+            }
+            set {
+                this.podmiot2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public PozycjeSzczegolowe PozycjeSzczegolowe {
+            get {
+                return this.pozycjeSzczegoloweField;
+            }
+            set {
+                this.pozycjeSzczegoloweField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public DeklaracjaZalaczniki Zalaczniki {
+            get {
+                return this.zalacznikiField;
+            }
+            set {
+                this.zalacznikiField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public virtual void SaveToFile(string fileName) {
+            System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+            ns.Add("", "http://crd.gov.pl/wzor/2012/12/07/1075/");
+            System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+            settings.Encoding = new System.Text.UTF8Encoding(false);
+            settings.Indent = true;
+            using (System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(fileName, settings)) {
+                new System.Xml.Serialization.XmlSerializer(typeof(Deklaracja)).Serialize(writer, this, ns);
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.450")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2012/12/07/1075/")]
+    public class DeklaracjaPodmiot1 {
+        
+        private object itemField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OsobaFizyczna", typeof(TIdentyfikatorOsobyFizycznej2))]
+        [System.Xml.Serialization.XmlElementAttribute("OsobaNiefizyczna", typeof(TIdentyfikatorOsobyNiefizycznej))]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.450")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2012/12/07/1075/")]
+    public class DeklaracjaPodmiot2 : TOsobaFizyczna1 {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.450")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2012/12/07/1075/")]
+    public class DeklaracjaZalaczniki {
+        
+        private Zalacznik_PITR zalacznik_PITRField;
+        
+        private Zalacznik_ORDZU zalacznik_ORDZUField;
+        
+        /// <remarks/>
+        public Zalacznik_PITR Zalacznik_PITR {
+            get {
+                return this.zalacznik_PITRField;
+            }
+            set {
+                this.zalacznik_PITRField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Zalacznik_ORD-ZU")]
+        public Zalacznik_ORDZU Zalacznik_ORDZU {
+            get {
+                return this.zalacznik_ORDZUField;
+            }
+            set {
+                this.zalacznik_ORDZUField = value;
+            }
+        }
+    }
+}

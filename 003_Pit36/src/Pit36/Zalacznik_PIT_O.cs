@@ -1,0 +1,716 @@
+namespace Pit36 {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.450")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2012/12/07/1068/")]
+    public class Zalacznik_PIT_O {
+        
+        private TNaglowek_PIT_O naglowekField;
+        
+        private Zalacznik_PIT_OPodmiot1 podmiot1Field;
+        
+        private Zalacznik_PIT_OPodmiot2 podmiot2Field;
+        
+        private Zalacznik_PIT_OPozycjeSzczegolowe pozycjeSzczegoloweField;
+        
+        /// <remarks/>
+        public TNaglowek_PIT_O Naglowek {
+            get {
+                return this.naglowekField;
+            }
+            set {
+                this.naglowekField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public Zalacznik_PIT_OPodmiot1 Podmiot1 {
+            get {
+                return this.podmiot1Field;
+            }
+            set {
+                this.podmiot1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public Zalacznik_PIT_OPodmiot2 Podmiot2 {
+            get {
+                return this.podmiot2Field;
+            }
+            set {
+                this.podmiot2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public Zalacznik_PIT_OPozycjeSzczegolowe PozycjeSzczegolowe {
+            get {
+                return this.pozycjeSzczegoloweField;
+            }
+            set {
+                this.pozycjeSzczegoloweField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.450")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/wzor/2012/12/07/1068/")]
+    public class TNaglowek_PIT_O {
+        
+        private TNaglowek_PIT_OKodFormularza kodFormularzaField;
+        
+        private sbyte wariantFormularzaField;
+        
+        /// <remarks/>
+        public TNaglowek_PIT_OKodFormularza KodFormularza {
+            get {
+                return this.kodFormularzaField;
+            }
+            set {
+                this.kodFormularzaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte WariantFormularza {
+            get {
+                return this.wariantFormularzaField;
+            }
+            set {
+                this.wariantFormularzaField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.450")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2012/12/07/1068/")]
+    public class TNaglowek_PIT_OKodFormularza {
+        
+        private string kodSystemowyField;
+        
+        private string wersjaSchemyField;
+        
+        private TKodFormularza_PIT_O valueField;
+        
+        public TNaglowek_PIT_OKodFormularza() {
+            this.kodSystemowyField = "PIT/O (18)";
+            this.wersjaSchemyField = "1-0E";
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string kodSystemowy {
+            get {
+                return this.kodSystemowyField;
+            }
+            set {
+                this.kodSystemowyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string wersjaSchemy {
+            get {
+                return this.wersjaSchemyField;
+            }
+            set {
+                this.wersjaSchemyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public TKodFormularza_PIT_O Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.450")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/wzor/2012/12/07/1068/")]
+    public enum TKodFormularza_PIT_O {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("PIT/O")]
+        PITO,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.450")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2012/12/07/1068/")]
+    public class Zalacznik_PIT_OPodmiot1 : TIdentyfikatorOsobyFizycznej1 {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.450")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2012/12/07/1068/")]
+    public class Zalacznik_PIT_OPodmiot2 : TIdentyfikatorOsobyFizycznej1 {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.450")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2012/12/07/1068/")]
+    public class Zalacznik_PIT_OPozycjeSzczegolowe {
+        
+        private decimal p_34Field;
+        
+        private decimal p_40Field;
+        
+        private bool p_40FieldSpecified;
+        
+        private decimal p_40AField;
+        
+        private decimal p_40BField;
+        
+        private decimal p_41Field;
+        
+        private decimal p_42Field;
+        
+        private decimal p_48Field;
+        
+        private Zalacznik_PIT_OPozycjeSzczegoloweP_D[] p_DField;
+        
+        private Zalacznik_PIT_OPozycjeSzczegoloweP_E[] p_EField;
+        
+        /// <remarks/>
+        public decimal P_34 {
+            get {
+                return this.p_34Field;
+            }
+            set {
+                this.p_34Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_40 {
+            get {
+                return this.p_40Field;
+            }
+            set {
+                this.p_40Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_40Specified {
+            get {
+                return this.p_40FieldSpecified;
+            }
+            set {
+                this.p_40FieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_40A {
+            get {
+                return this.p_40AField;
+            }
+            set {
+                this.p_40AField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_40B {
+            get {
+                return this.p_40BField;
+            }
+            set {
+                this.p_40BField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_41 {
+            get {
+                return this.p_41Field;
+            }
+            set {
+                this.p_41Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_42 {
+            get {
+                return this.p_42Field;
+            }
+            set {
+                this.p_42Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_48 {
+            get {
+                return this.p_48Field;
+            }
+            set {
+                this.p_48Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("P_D")]
+        public Zalacznik_PIT_OPozycjeSzczegoloweP_D[] P_D {
+            get {
+                return this.p_DField;
+            }
+            set {
+                this.p_DField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("P_E")]
+        public Zalacznik_PIT_OPozycjeSzczegoloweP_E[] P_E {
+            get {
+                return this.p_EField;
+            }
+            set {
+                this.p_EField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.450")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2012/12/07/1068/")]
+    public class Zalacznik_PIT_OPozycjeSzczegoloweP_D {
+        
+        private string p_D1Field;
+        
+        private TKodKraju p_D2Field;
+        
+        private string p_D3Field;
+        
+        private string p_D4Field;
+        
+        private string p_D5Field;
+        
+        private string p_D6Field;
+        
+        private string p_D7Field;
+        
+        private string p_D8Field;
+        
+        private string p_D9Field;
+        
+        private decimal p_D10Field;
+        
+        private decimal p_D11Field;
+        
+        private bool p_D11FieldSpecified;
+        
+        /// <remarks/>
+        public string P_D1 {
+            get {
+                return this.p_D1Field;
+            }
+            set {
+                this.p_D1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TKodKraju P_D2 {
+            get {
+                return this.p_D2Field;
+            }
+            set {
+                this.p_D2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string P_D3 {
+            get {
+                return this.p_D3Field;
+            }
+            set {
+                this.p_D3Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string P_D4 {
+            get {
+                return this.p_D4Field;
+            }
+            set {
+                this.p_D4Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string P_D5 {
+            get {
+                return this.p_D5Field;
+            }
+            set {
+                this.p_D5Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string P_D6 {
+            get {
+                return this.p_D6Field;
+            }
+            set {
+                this.p_D6Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string P_D7 {
+            get {
+                return this.p_D7Field;
+            }
+            set {
+                this.p_D7Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string P_D8 {
+            get {
+                return this.p_D8Field;
+            }
+            set {
+                this.p_D8Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string P_D9 {
+            get {
+                return this.p_D9Field;
+            }
+            set {
+                this.p_D9Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_D10 {
+            get {
+                return this.p_D10Field;
+            }
+            set {
+                this.p_D10Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_D11 {
+            get {
+                return this.p_D11Field;
+            }
+            set {
+                this.p_D11Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_D11Specified {
+            get {
+                return this.p_D11FieldSpecified;
+            }
+            set {
+                this.p_D11FieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.450")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2012/12/07/1068/")]
+    public class Zalacznik_PIT_OPozycjeSzczegoloweP_E {
+        
+        private object[] itemsField;
+        
+        private ItemsChoiceType[] itemsElementNameField;
+        
+        private sbyte[] items1Field;
+        
+        private Items1ChoiceType[] items1ElementNameField;
+        
+        private sbyte[] items2Field;
+        
+        private Items2ChoiceType[] items2ElementNameField;
+        
+        private decimal p_E7Field;
+        
+        private decimal p_E8Field;
+        
+        private sbyte p_E9Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("P_E1", typeof(string))]
+        [System.Xml.Serialization.XmlElementAttribute("P_E2", typeof(string))]
+        [System.Xml.Serialization.XmlElementAttribute("P_E3", typeof(string))]
+        [System.Xml.Serialization.XmlElementAttribute("P_E4", typeof(System.DateTime), DataType="date")]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemsElementName")]
+        public object[] Items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public ItemsChoiceType[] ItemsElementName {
+            get {
+                return this.itemsElementNameField;
+            }
+            set {
+                this.itemsElementNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("P_E5", typeof(sbyte))]
+        [System.Xml.Serialization.XmlElementAttribute("P_E5_1", typeof(sbyte))]
+        [System.Xml.Serialization.XmlElementAttribute("P_E5_2", typeof(sbyte))]
+        [System.Xml.Serialization.XmlElementAttribute("P_E5_3", typeof(sbyte))]
+        [System.Xml.Serialization.XmlElementAttribute("P_E5_4", typeof(sbyte))]
+        [System.Xml.Serialization.XmlElementAttribute("P_E5_5", typeof(sbyte))]
+        [System.Xml.Serialization.XmlElementAttribute("P_E5_6", typeof(sbyte))]
+        [System.Xml.Serialization.XmlElementAttribute("P_E5_7", typeof(sbyte))]
+        [System.Xml.Serialization.XmlElementAttribute("P_E5_8", typeof(sbyte))]
+        [System.Xml.Serialization.XmlElementAttribute("P_E5_9", typeof(sbyte))]
+        [System.Xml.Serialization.XmlElementAttribute("P_E5_10", typeof(sbyte))]
+        [System.Xml.Serialization.XmlElementAttribute("P_E5_11", typeof(sbyte))]
+        [System.Xml.Serialization.XmlElementAttribute("P_E5_12", typeof(sbyte))]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("Items1ElementName")]
+        public sbyte[] Items1 {
+            get {
+                return this.items1Field;
+            }
+            set {
+                this.items1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public Items1ChoiceType[] Items1ElementName {
+            get {
+                return this.items1ElementNameField;
+            }
+            set {
+                this.items1ElementNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("P_E6", typeof(sbyte))]
+        [System.Xml.Serialization.XmlElementAttribute("P_E6_1", typeof(sbyte))]
+        [System.Xml.Serialization.XmlElementAttribute("P_E6_2", typeof(sbyte))]
+        [System.Xml.Serialization.XmlElementAttribute("P_E6_3", typeof(sbyte))]
+        [System.Xml.Serialization.XmlElementAttribute("P_E6_4", typeof(sbyte))]
+        [System.Xml.Serialization.XmlElementAttribute("P_E6_5", typeof(sbyte))]
+        [System.Xml.Serialization.XmlElementAttribute("P_E6_6", typeof(sbyte))]
+        [System.Xml.Serialization.XmlElementAttribute("P_E6_7", typeof(sbyte))]
+        [System.Xml.Serialization.XmlElementAttribute("P_E6_8", typeof(sbyte))]
+        [System.Xml.Serialization.XmlElementAttribute("P_E6_9", typeof(sbyte))]
+        [System.Xml.Serialization.XmlElementAttribute("P_E6_10", typeof(sbyte))]
+        [System.Xml.Serialization.XmlElementAttribute("P_E6_11", typeof(sbyte))]
+        [System.Xml.Serialization.XmlElementAttribute("P_E6_12", typeof(sbyte))]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("Items2ElementName")]
+        public sbyte[] Items2 {
+            get {
+                return this.items2Field;
+            }
+            set {
+                this.items2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public Items2ChoiceType[] Items2ElementName {
+            get {
+                return this.items2ElementNameField;
+            }
+            set {
+                this.items2ElementNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_E7 {
+            get {
+                return this.p_E7Field;
+            }
+            set {
+                this.p_E7Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal P_E8 {
+            get {
+                return this.p_E8Field;
+            }
+            set {
+                this.p_E8Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte P_E9 {
+            get {
+                return this.p_E9Field;
+            }
+            set {
+                this.p_E9Field = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.450")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/wzor/2012/12/07/1068/", IncludeInSchema=false)]
+    public enum ItemsChoiceType {
+        
+        /// <remarks/>
+        P_E1,
+        
+        /// <remarks/>
+        P_E2,
+        
+        /// <remarks/>
+        P_E3,
+        
+        /// <remarks/>
+        P_E4,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.450")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/wzor/2012/12/07/1068/", IncludeInSchema=false)]
+    public enum Items1ChoiceType {
+        
+        /// <remarks/>
+        P_E5,
+        
+        /// <remarks/>
+        P_E5_1,
+        
+        /// <remarks/>
+        P_E5_2,
+        
+        /// <remarks/>
+        P_E5_3,
+        
+        /// <remarks/>
+        P_E5_4,
+        
+        /// <remarks/>
+        P_E5_5,
+        
+        /// <remarks/>
+        P_E5_6,
+        
+        /// <remarks/>
+        P_E5_7,
+        
+        /// <remarks/>
+        P_E5_8,
+        
+        /// <remarks/>
+        P_E5_9,
+        
+        /// <remarks/>
+        P_E5_10,
+        
+        /// <remarks/>
+        P_E5_11,
+        
+        /// <remarks/>
+        P_E5_12,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.450")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/wzor/2012/12/07/1068/", IncludeInSchema=false)]
+    public enum Items2ChoiceType {
+        
+        /// <remarks/>
+        P_E6,
+        
+        /// <remarks/>
+        P_E6_1,
+        
+        /// <remarks/>
+        P_E6_2,
+        
+        /// <remarks/>
+        P_E6_3,
+        
+        /// <remarks/>
+        P_E6_4,
+        
+        /// <remarks/>
+        P_E6_5,
+        
+        /// <remarks/>
+        P_E6_6,
+        
+        /// <remarks/>
+        P_E6_7,
+        
+        /// <remarks/>
+        P_E6_8,
+        
+        /// <remarks/>
+        P_E6_9,
+        
+        /// <remarks/>
+        P_E6_10,
+        
+        /// <remarks/>
+        P_E6_11,
+        
+        /// <remarks/>
+        P_E6_12,
+    }
+}

@@ -1,0 +1,30 @@
+namespace Pit37 {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.450")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/wzor/2012/12/07/1070/")]
+    public enum TKodKraju {
+        
+        /// <remarks/>
+        PL,
+        
+        /// <remarks/>
+        DE,
+        
+        /// <remarks/>
+        CZ,
+        
+        /// <remarks/>
+        SK,
+        
+        /// <remarks/>
+        UA,
+        
+        /// <remarks/>
+        GB,
+        
+        /// <remarks/>
+        US,
+    }
+}
