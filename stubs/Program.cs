@@ -3,7 +3,7 @@
 //   the app.config setting EDeklaracje_edeklaracje_test_GateService;
 // - the schema repository (http://crd.gov.pl/...), reached as an HTTP proxy (http_proxy), serving
 //   the schema files shipped with the program by URL path.
-// Usage: mono EDeklaracjeStubs.exe <port> <schema folder>
+// Usage: mono EDeklaracjeStubs.exe <port> <schema folder>; it stops when its standard input closes.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -33,6 +33,7 @@ static class Program
         listener.Prefixes.Add("http://*:" + port + "/");
         listener.Start();
         Console.WriteLine("listening on " + port);
+        new System.Threading.Thread(() => { while (Console.In.ReadLine() != null) { } Environment.Exit(0); }) { IsBackground = true }.Start();
         while (true)
         {
             var context = listener.GetContext();

@@ -21,7 +21,6 @@ static class App
         // A fresh start: no returns and no database left from an earlier run.
         foreach (string dir in new[] { Path.Combine(Home, "Pit NORDAZO"), Path.Combine(Home, ".config", "ePITNordazo") })
             if (Directory.Exists(dir)) Directory.Delete(dir, true);
-        Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + StubPort);
     }
 
     /// <summary>A HOME of its own for a started program, whose database stays apart from this process's.</summary>
@@ -60,6 +59,19 @@ static class App
             File.Copy(f, Path.Combine(target, name));
         }
         return uid;
+    }
+
+    static Process stubs;
+
+    /// <summary>Starts the stand-in of the gateway and the schema repository once for the test run.</summary>
+    public static void Stubs()
+    {
+        if (stubs != null) return;
+        string exe = Path.Combine(Root, "stubs", "bin", "Debug", "net48", "EDeklaracjeStubs.exe");
+        stubs = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + StubPort + " \"" + Path.Combine(Root, "001_EDeklaracje", "schemas") + "\"")
+            { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardInput = true });
+        Assert.StartsWith("listening", stubs.StandardOutput.ReadLine());
+        new Thread(() => stubs.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
     }
 
     public static Process Start(string home, params string[] args)
