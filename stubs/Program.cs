@@ -127,7 +127,7 @@ static class Program
         r.Deklaracja = xml;
         var dane = (XmlElement)xml.GetElementsByTagName("DaneAutoryzujace", Podpis)[0];
         if (dane == null) return Reject(r, 409, "Dokument nie zawiera danych autoryzujących.");
-        string id = dane.FirstChild is XmlElement first ? first.InnerText : "";
+        string id = dane.SelectSingleNode("*")?.InnerText ?? "";
         var podmiot = xml.DocumentElement.GetElementsByTagName("Podmiot1")[0] as XmlElement;
         bool own = false;
         if (podmiot != null)

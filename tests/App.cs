@@ -19,7 +19,7 @@ static class App
     static App()
     {
         // A fresh start: no returns and no database left from an earlier run.
-        foreach (string dir in new[] { Path.Combine(Home, "Pit NORDAZO"), Path.Combine(Home, ".config", "ePITNordazo") })
+        foreach (string dir in new[] { Path.Combine(Home, "Pit NORDAZO"), Path.Combine(Home, ".config", "ePITNordazo"), Path.Combine(Home, ".config", ".mono") })
             if (Directory.Exists(dir)) Directory.Delete(dir, true);
     }
 

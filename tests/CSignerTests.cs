@@ -17,9 +17,12 @@ public class CSignerTests
         return new X509Certificate2(p12, "t", X509KeyStorageFlags.Exportable);
     }
 
-    static void Openssl(string args)
+    public static void Openssl(string args) => Run("openssl", args);
+
+    public static void Run(string program, string args)
     {
-        var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("openssl", args) { UseShellExecute = false, RedirectStandardError = true });
+        var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(program, args) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+        p.StandardOutput.ReadToEnd();
         p.StandardError.ReadToEnd();
         p.WaitForExit();
         Assert.Equal(0, p.ExitCode);

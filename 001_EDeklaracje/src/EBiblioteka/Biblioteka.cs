@@ -244,7 +244,7 @@ namespace EBiblioteka
         /// <param name="Y"></param>
         public void WriteNrRef(string NrRef, string NameFile,int X,int Y)
         {
-            string FilWriteNrRef = PD.PFRozliczenie + "\\html\\" + NameFile;
+            string FilWriteNrRef = (PD.PFRozliczenie + "\\html\\" + NameFile).Replace('\\', Path.DirectorySeparatorChar);   // GDI+ opens and saves the path as it is given
             string Type = "";
 
             // The prefix before the first '_' is the numeric code written by GetFileNameRef, so
