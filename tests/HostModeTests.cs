@@ -54,7 +54,8 @@ public class HostModeTests
             ((string)Field<LinkLabel>(form, "LinkXml").Links[0].LinkData).Replace('/', '\\'));
         Assert.True(Directory.Exists(App.Folder(uid)));
 
-        typeof(Form1).GetMethod("Form1_FormClosing", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, null });
+        var handle = form.Handle;
+        typeof(Form1).GetMethod("bClose_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
         Assert.False(Directory.Exists(App.Folder(uid)));
     }
 }

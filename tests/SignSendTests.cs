@@ -16,9 +16,10 @@ public class SignSendTests
     {
         uid = App.Place("PIT-37");
         var form = ProgramTests.Import(uid);
+        form.CreateControl();
+        form.dGDoc.CurrentCell = ProgramTests.Row(form, uid).Cells["Deklaracja"];    // the user picks the row
         ProgramTests.Row(form, uid).Selected = true;
         form.Lib.PD = form.Lib.FoldersSet(uid);
-        form.CreateControl();
         var handle = form.dGDoc.Handle;     // the send path refreshes the grid through Invoke
         return form;
     }
@@ -91,6 +92,21 @@ public class SignSendTests
         Application.DoEvents();
         try { Assert.Equal("Pobierz UPO", ((Button)typeof(FSign).GetField("S4", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(sign)).Text); }
         finally { sign.Close(); }
+    }
+
+    [Fact]
+    public void PreviewTabsShowTheSelectedReturnsFiles()
+    {
+        var form = Imported(out string uid);
+        Assert.True(form.Lib.Podpis_Deklaracja_DaneAutoryzujace(form.dGDoc, Index(form), "ID: 80031512345", 48250.00m));
+        var label = (Label)typeof(Form1).GetField("Informacja", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        // Mono's WebBrowser draws nothing; the label under it names the file shown.
+        var handle = form.tabControlDoc.Handle;
+        form.tabControlDoc.SelectedTab = form.tabControlDoc.TabPages["tXMLPodgladRozliczenia"];
+        Assert.EndsWith("E_" + uid + ".xml", label.Text);
+        form.tabControlDoc.SelectedTab = form.tabControlDoc.TabPages["tPodgladRozliczenia"];
+        Assert.EndsWith(uid + ".html", label.Text);
     }
 
     static System.Security.Cryptography.X509Certificates.X509Certificate2 CertificateFromTheStore()
