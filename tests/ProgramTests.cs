@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using EBiblioteka;
 using EDeklaracje;
@@ -85,17 +86,30 @@ public class ProgramTests
     [Fact]
     public void DeleteMarksTheRowDeletedAndRemovesItsFolder()
     {
-        string uid = App.Place("PIT-37");
-        var form = Import(uid);
+        string kept = App.Place("PIT-37"), uid = App.Place("PIT-38");
+        var form = Import(kept);
+        form.Lib.PD = form.Lib.FoldersSet(uid);
+        form.ReadXML();
+        form.CreateControl();
+        form.dGDoc.CurrentCell = Row(form, uid).Cells["Deklaracja"];    // the user clicks the row
         Row(form, uid).Selected = true;
 
-        // What bDel does once the question is answered Yes.
-        Assert.True(form.Lib.ListaDeklaracjiDelete(form.dGDoc, form.Lib.PD.PFDB));
-        form.Lib.AllDeleteFolder(form.Lib.PD.PFRozliczenie);
+        // The question is answered "Yes" as soon as it shows.
+        var answer = new Timer { Interval = 100 };
+        answer.Tick += (s, e) =>
+        {
+            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+                box.DialogResult = DialogResult.Yes;
+        };
+        answer.Start();
+        // The click on "Usuń"; PerformClick would need the window shown.
+        try { typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form.bDel, new object[] { EventArgs.Empty }); }
+        finally { answer.Dispose(); }
 
         Assert.Null(Row(form, uid));
         Assert.Null(Listed(uid));
         Assert.False(Directory.Exists(App.Folder(uid)));
+        Assert.True(Directory.Exists(App.Folder(kept)));
     }
 
     [Fact]

@@ -1212,10 +1212,12 @@ namespace EDeklaracje
             if (MessageBox.Show("Czy chcesz bezpowrotnie usunąć zaznaczoną pozycję ?", "Pytanie", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
             {
                 // The folder is removed only when the row was deleted from the database, so a
-                // failed delete leaves the files in place.
+                // failed delete leaves the files in place. It is taken first, as the grid enters the
+                // next row, and Lib.PD with it, when this one is removed.
+                string Folder = Lib.PD.PFRozliczenie;
                 if (Lib.ListaDeklaracjiDelete(dGDoc, Lib.PD.PFDB))
                 {
-                    Lib.AllDeleteFolder(Lib.PD.PFRozliczenie);
+                    Lib.AllDeleteFolder(Folder);
                 }
 
                 if (dGDoc.RowCount > 0)
