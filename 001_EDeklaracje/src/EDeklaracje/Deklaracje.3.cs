@@ -391,7 +391,7 @@ namespace EDeklaracje
             // reported as missing.
             if ((P_18 > 0) || (P_19 > 0))//C.2.4a,4b  ||  C.2.5,5
             {
-                if (P_17 != "")
+                if (P_17 == "")
                 {
                     ListaWymagane.Add(Bib.AddPoleWymagane(DN, "P_17"));//C.2.4a,4a
                 }
