@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -80,11 +81,11 @@ namespace EDeklaracje
                     }
                     else if (par.PropertyType == typeof(decimal))
                     {
-                        // The dot is turned into a comma before conversion, because
-                        // Convert.ToDecimal uses the current culture. For example, "12.50" becomes
-                        // "12,50", which a comma-decimal culture reads as 12.5.
-                        val = val.Replace(".", ",");
-                        decimal dv = Convert.ToDecimal(val);
+                        // A comma is turned into a dot and the value is converted with the
+                        // invariant culture. For example, "12,50" and "12.50" both read as 12.5,
+                        // whatever the current culture.
+                        val = val.Replace(",", ".");
+                        decimal dv = Convert.ToDecimal(val, CultureInfo.InvariantCulture);
                         if (dv > 0)
                         {
                             par.SetValue(ItemP_D, dv, null);
