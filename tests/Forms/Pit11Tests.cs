@@ -9,6 +9,7 @@ public class Pit11Tests : FormTest
 
         Assert.Equal("PIT-11", At("Naglowek", "KodFormularza"));
         Assert.Equal("3003", At("Naglowek", "KodUrzedu"));
+        Assert.Equal("2013", At("Naglowek", "Rok"));
         // P_7 = 1: the payer is not a natural person.
         Assert.Null(At("Podmiot1", "OsobaFizyczna"));
         Assert.Equal("7781439029", At("Podmiot1", "OsobaNiefizyczna", "NIP"));

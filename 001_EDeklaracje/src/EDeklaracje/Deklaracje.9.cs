@@ -1101,6 +1101,7 @@ namespace EDeklaracje
 
             Pit11.TNaglowek Naglowek = new Pit11.TNaglowek();
             Naglowek.KodFormularza = new Pit11.TNaglowekKodFormularza();
+            Naglowek.Rok = sNaglowek.Rok;
 
             Naglowek.WariantFormularza = sNaglowek.WariantFormularza;
 

@@ -14,6 +14,8 @@ namespace Pit11 {
         
         private TNaglowekCelZlozenia celZlozeniaField;
         
+        private string rokField;
+        
         private TKodUS kodUrzeduField;
         
         /// <remarks/>
@@ -43,6 +45,17 @@ namespace Pit11 {
             }
             set {
                 this.celZlozeniaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
+        public string Rok {
+            get {
+                return this.rokField;
+            }
+            set {
+                this.rokField = value;
             }
         }
         
