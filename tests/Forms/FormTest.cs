@@ -10,9 +10,15 @@ public abstract class FormTest
     protected XDocument E;
     protected string Deklaracja;
 
-    protected void Import(string example, string xmlNamespace)
+    /// <param name="leftOut">A position that the host left out of the prepared return.</param>
+    protected void Import(string example, string xmlNamespace, string leftOut = null)
     {
         string uid = App.Place(example);
+        if (leftOut != null)
+        {
+            string source = Path.Combine(App.Folder(uid), "P_" + uid + ".xml");
+            File.WriteAllLines(source, File.ReadAllLines(source).Where(l => !l.Contains(leftOut)).ToArray());
+        }
         var form = ProgramTests.Import(uid);
         E = XDocument.Load(Path.Combine(App.Folder(uid), "E_" + uid + ".xml"));
         Ns = xmlNamespace;

@@ -23,4 +23,12 @@ public class Pit28Tests : FormTest
         Assert.Equal("64000.00", At("Zalaczniki", "Zalacznik_PIT28_B", "PozycjeSzczegolowe", "P_23"));
         Assert.Equal("PIT28(15),PITO(19),PITD(22),PIT28A(12),PIT28B(12)", Deklaracja);
     }
+
+    [Fact]
+    public void AnEmptyP_111KeepsP_110()
+    {
+        Import("PIT-28", "http://crd.gov.pl/wzor/2012/03/01/779/", leftOut: ".P_111>");
+
+        Assert.Equal("368", At("PozycjeSzczegolowe", "P_110"));
+    }
 }

@@ -122,9 +122,9 @@ namespace EDeklaracje
                 switch (p.Name)
                 {
                     // The form holds either P_110 or P_111, never both. P_110 is the default, and
-                    // P_111 replaces it only when P_111 parses to a value above zero. P_111 must
-                    // hold a parsable number, because Convert.ToDecimal throws on text it cannot
-                    // parse.
+                    // P_111 replaces it only when P_111 parses to a value above zero. An empty
+                    // P_111 keeps P_110. A non-empty P_111 must hold a parsable number, because
+                    // Convert.ToDecimal throws on text it cannot parse.
                     case "ItemElementName":
                         // pobierz item
                         string P_110 = b.GetValue(DXML, "PIT28_" + sParam + ".P_110");
@@ -133,7 +133,7 @@ namespace EDeklaracje
                         poz.Item = P_110;
                         // przelicz wartosc
                         string str = P_111.Replace(".", ",");
-                        decimal val = Convert.ToDecimal(str);
+                        decimal val = str != "" ? Convert.ToDecimal(str) : 0;
                         if (val > 0)
                         {
                             poz.ItemElementName = Pit28.ItemChoiceType1.P_111;
