@@ -71,11 +71,11 @@ namespace EDeklaracje
             EBiblioteka.SQL.MySQLite mSQL = new EBiblioteka.SQL.MySQLite();
             SQLiteDataReader Dr = mSQL.SQLSelect("Document", ID);
            
-            Dr.Read();
-            if (ID == 0)
+            if (!Dr.Read() || ID == 0)
             {
                 MessageBox.Show("Nie można odczytać danych! Wysyłka zostanie zamknięta.");
                 this.Close();
+                return;
             }
            
             string Imie = Dr["ImiePierwsze1"].ToString();
@@ -144,7 +144,7 @@ namespace EDeklaracje
             if (Gf.dGDoc["StatKod", Gf.dGDoc.SelectedRows[0].Index].Value != null)
             {
                 SwStatus = Gf.dGDoc["StatKod", Gf.dGDoc.SelectedRows[0].Index].Value.ToString();
-                int StatusKod = Convert.ToInt32(SwStatus);
+                int StatusKod = SwStatus.Trim() != "" ? Convert.ToInt32(SwStatus) : 0;
             }
 
             KrokId = 0;
@@ -414,9 +414,12 @@ namespace EDeklaracje
                 MessageBox.Show(vMsg, "Informacja o błędach", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
       
-            this.Cursor = Cursors.Arrow;
-            S4.Enabled = true;
-            bClose.Enabled = true;
+            this.Invoke(new Action(() =>
+            {
+                this.Cursor = Cursors.Arrow;
+                S4.Enabled = true;
+                bClose.Enabled = true;
+            }));
 
         }
 
@@ -509,12 +512,19 @@ namespace EDeklaracje
 
         private void S2_Click(object sender, EventArgs e)
         {
+            decimal Kwota;
+            if (!decimal.TryParse(ValueSign.Text, out Kwota))
+            {
+                MessageBox.Show("Wpisz poprawną kwotę.");
+                ValueSign.Focus();
+                return;
+            }
             // Produces e.g. "ID: <id>, P: <first name> <surname>, <birth date>, K: <amount>" from
             // the read-only fields and the entered amount.
             string tMSC = "ID: " + tBIdPodatkowy.Text + ", P: " + tBImiePierwsze.Text + " " + tBImieNazwisko.Text + ", " + tBDataUrodzenia.Text + ", K: " + ValueSign.Text;
             // Parsed with the UI thread's culture. The key filter admits only ',' as decimal
             // separator, so "1234,56" reads as 1234.56 under a comma-decimal culture.
-            Lib.Podpis_Deklaracja_DaneAutoryzujace(Gf.dGDoc, Gf.dGDoc.SelectedRows[0].Index, tMSC, System.Convert.ToDecimal(ValueSign.Text));
+            Lib.Podpis_Deklaracja_DaneAutoryzujace(Gf.dGDoc, Gf.dGDoc.SelectedRows[0].Index, tMSC, Kwota);
 
             Lib.ViewXML(WBDokXLSSign, null, Lib.PD.PFePit);
             tabControlSigSend.SelectedIndex = 5;
@@ -626,8 +636,11 @@ namespace EDeklaracje
                 // Any exception from the send, not only a network failure, is reported as the
                 // server not responding. StatKod is reset to null, which FSign_Shown checks before
                 // reading it.
-                Gf.dGDoc["StatusPrzetworzenia", Gf.dGDoc.SelectedRows[0].Index].Value = "Serwer e-Deklaracje Ministerstwa Finansów nie odpowiada.";
-                Gf.dGDoc["StatKod", Gf.dGDoc.SelectedRows[0].Index].Value = null;
+                this.Invoke(new Action(() =>
+                {
+                    Gf.dGDoc["StatusPrzetworzenia", Gf.dGDoc.SelectedRows[0].Index].Value = "Serwer e-Deklaracje Ministerstwa Finansów nie odpowiada.";
+                    Gf.dGDoc["StatKod", Gf.dGDoc.SelectedRows[0].Index].Value = null;
+                }));
 
                 MessageBox.Show("Serwer e-Deklaracje Ministerstwa Finansów nie odpowiada.\nSpróbuj ponownie w poźniejszym czasie.");
 
