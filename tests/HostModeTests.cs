@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using EDeklaracje;
@@ -57,5 +58,31 @@ public class HostModeTests
         var handle = form.Handle;
         typeof(Form1).GetMethod("bClose_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
         Assert.False(Directory.Exists(App.Folder(uid)));
+    }
+
+    [Fact]
+    public void AReturnWhoseSchemaCannotBeLoadedIsNotPassed()
+    {
+        string uid = App.Place("PIT-37");
+        var form = ProgramTests.NewForm();
+        form.Lib.PD = form.Lib.FoldersSet(uid);
+        typeof(Form1).GetField("TrybPracy", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, 1);
+        typeof(Form1).GetField("sValidXML", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, new EBiblioteka.Biblioteka.SValidXML { Status = true });
+
+        // The schema repository does not answer; the error box is closed as soon as it shows.
+        var proxy = System.Net.WebRequest.DefaultWebProxy;
+        System.Net.WebRequest.DefaultWebProxy = new System.Net.WebProxy("http://127.0.0.1:9/");
+        var close = new Timer { Interval = 100 };
+        close.Tick += (s, e) =>
+        {
+            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+                box.DialogResult = DialogResult.OK;
+        };
+        close.Start();
+        try { typeof(Form1).GetMethod("Form1_Shown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty }); }
+        finally { close.Dispose(); System.Net.WebRequest.DefaultWebProxy = proxy; }
+
+        Assert.Contains("niepoprawnie", Field<Label>(form, "lInstrukcja").Text);
+        Assert.True(Directory.Exists(App.Folder(uid)));
     }
 }

@@ -28,6 +28,11 @@ namespace EDeklaracje
         /// </summary>
         Boolean Start = false;
 
+        /// <summary>
+        /// Single-instance mutex, held for the life of the process once normal mode takes it.
+        /// </summary>
+        System.Threading.Mutex InstanceMutex;
+
         public Int32 TabDocSelectedIndex = 0;
 
         String KodFormularza = "";
@@ -867,7 +872,11 @@ namespace EDeklaracje
                 // wielowystąpienie programu
                 bool flag;
                 // The single-instance check applies to normal mode only. Host-mode runs skip it.
-                System.Threading.Mutex m = new System.Threading.Mutex(true, "ePit2014", out flag);
+                flag = InstanceMutex != null;
+                if (!flag)
+                {
+                    InstanceMutex = new System.Threading.Mutex(true, "ePit2014", out flag);
+                }
 
                 if (!flag)
                 {
@@ -927,6 +936,8 @@ namespace EDeklaracje
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message, "Wystąpił błąd weryfikacji deklaracji", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    sValidXML.Status = false;
+                    sValidXML.Message = ex.Message;
                 }
 
                 if (sValidXML.Status)
