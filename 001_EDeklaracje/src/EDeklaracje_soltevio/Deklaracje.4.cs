@@ -393,7 +393,7 @@ namespace EDeklaracje_soltevio
                             if (VTX2 > 0)
                             {
                                 PozycjeSzczegolowe.ItemElementName = ItemChoiceType2.P_46;
-                                PozycjeSzczegolowe.Item = 46m;
+                                PozycjeSzczegolowe.Item = VTX2;
                             }
                             break;
                         }
