@@ -186,8 +186,8 @@ namespace EDeklaracje_soltevio {
                         Szczegoly.ItemElementName = Pit37.ItemChoiceType1.P_128;
                         Szczegoly.Item = P_128;
 
-                        Decimal decP_129 = Convert.ToDecimal(P_129);
-                        if (decP_129 > 0) {
+                        Decimal decP_129;
+                        if (Decimal.TryParse(P_129, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out decP_129) && decP_129 > 0) {
                             Szczegoly.ItemElementName = Pit37.ItemChoiceType1.P_129;
                             Szczegoly.Item = P_129;
                         }
