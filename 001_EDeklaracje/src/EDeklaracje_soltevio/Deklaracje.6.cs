@@ -3,6 +3,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Xml.Serialization;
+using System.Globalization;
 using EBiblioteka;
 
 namespace EDeklaracje_soltevio
@@ -128,9 +129,10 @@ namespace EDeklaracje_soltevio
                             string P_35 = Operacja.GetValue(DXML, ("PIT38_" + PoleNr + ".P_35"));
                             PozycjeSzczegolowe.Item1ElementName = Pit38.Item1ChoiceType.P_34;
                             PozycjeSzczegolowe.Item1 = P_34;
-                            // P_35 is converted without replacing the dot, so its parsing depends
-                            // on the current culture. An empty value throws.
-                            decimal P_35_d = Convert.ToDecimal(P_35);
+                            // P_35 is parsed with a dot decimal separator regardless of culture.
+                            // An empty or unparsable value counts as zero.
+                            decimal P_35_d;
+                            decimal.TryParse(P_35, NumberStyles.Number, CultureInfo.InvariantCulture, out P_35_d);
                             if (P_35_d > 0)
                             {
                                 PozycjeSzczegolowe.Item1ElementName = Pit38.Item1ChoiceType.P_35;
