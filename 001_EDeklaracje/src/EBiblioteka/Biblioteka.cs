@@ -311,11 +311,10 @@ namespace EBiblioteka
                 } else if (info.PropertyType == typeof(System.Boolean)) {
                     return Convert.ToBoolean(Value);
                 } else if (info.PropertyType == typeof(System.Decimal)) {
-                    // The decimal point is replaced with a comma so Convert.ToDecimal parses under
-                    // a culture that uses a comma separator: "123.45" becomes "123,45". Under a
-                    // dot-separator culture this would parse differently.
-                    Value = Value.Replace(".", ",");
-                    return Convert.ToDecimal(Value);
+                    // A comma is turned into a dot and the value is read with the invariant
+                    // culture, so "123,45" and "123.45" both read as 123.45 whatever the culture.
+                    Value = Value.Replace(",", ".");
+                    return Convert.ToDecimal(Value, System.Globalization.CultureInfo.InvariantCulture);
                 } else if (info.PropertyType == typeof(System.DateTime)) {
                     Value = DataFormat(Value);
                     return Convert.ToDateTime(Value);
@@ -899,10 +898,10 @@ namespace EBiblioteka
             if (Index >= 0)
             {
                 Value = DXML[Index].NodeValue;
-                // Same dot-to-comma conversion as in GetValues. An empty stored value makes
-                // Convert.ToDecimal throw.
-                Value = Value.Replace(".", ",");
-                return Convert.ToDecimal(Value);
+                // Same conversion as in GetValues. An empty stored value makes Convert.ToDecimal
+                // throw.
+                Value = Value.Replace(",", ".");
+                return Convert.ToDecimal(Value, System.Globalization.CultureInfo.InvariantCulture);
             }
             else return 0;
         }

@@ -414,7 +414,7 @@ namespace EDeklaracje
 
                         decimal P35a;
 
-                        decimal.TryParse(P35, out P35a);
+                        decimal.TryParse(P35, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out P35a);
 
                         if (P35a > 0) 
 

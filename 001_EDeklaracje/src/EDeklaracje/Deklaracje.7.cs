@@ -338,9 +338,9 @@ namespace EDeklaracje
 
                         ps.ItemElementName = Pit37.ItemChoiceType1.P_120;
                         ps.Item = p120;
-                        // Convert.ToDecimal throws on an empty or non-numeric P_121 field and
-                        // parses by the current culture.
-                        decimal Dp121 = Convert.ToDecimal(p121);
+                        // An empty P_121 keeps P_120. A non-numeric one makes Convert.ToDecimal
+                        // throw; it is read with the invariant culture, a comma as a dot.
+                        decimal Dp121 = p121 != "" ? Convert.ToDecimal(p121.Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture) : 0;
 
                         if (Dp121 > 0)
                         {
@@ -526,11 +526,10 @@ namespace EDeklaracje
                     }
                     else if (pi.PropertyType == typeof(decimal))
                     {
-                        // The comma swap makes Convert.ToDecimal parse "12.50" under a culture
-                        // whose decimal separator is a comma; under a dot culture the result
-                        // differs.
-                        daneDXML = daneDXML.Replace(".", ",");
-                        decimal p4d = Convert.ToDecimal(daneDXML);
+                        // A comma is turned into a dot and the value is read with the invariant
+                        // culture, so "12,50" and "12.50" both read as 12.5 whatever the culture.
+                        daneDXML = daneDXML.Replace(",", ".");
+                        decimal p4d = Convert.ToDecimal(daneDXML, System.Globalization.CultureInfo.InvariantCulture);
                         if (p4d > 0)
                         {
                             pi.SetValue(ps, p4d, null);

@@ -132,8 +132,8 @@ namespace EDeklaracje
                         poz.ItemElementName = Pit28.ItemChoiceType1.P_110;
                         poz.Item = P_110;
                         // przelicz wartosc
-                        string str = P_111.Replace(".", ",");
-                        decimal val = str != "" ? Convert.ToDecimal(str) : 0;
+                        string str = P_111.Replace(",", ".");
+                        decimal val = str != "" ? Convert.ToDecimal(str, System.Globalization.CultureInfo.InvariantCulture) : 0;
                         if (val > 0)
                         {
                             poz.ItemElementName = Pit28.ItemChoiceType1.P_111;
@@ -330,8 +330,8 @@ namespace EDeklaracje
                     }
                     else if (p.PropertyType == typeof(decimal))
                     {
-                        string str = sGetVal.Replace(".", ",");
-                        decimal val = Convert.ToDecimal(str);
+                        string str = sGetVal.Replace(",", ".");
+                        decimal val = Convert.ToDecimal(str, System.Globalization.CultureInfo.InvariantCulture);
                         if (val > 0)
                         {
                             p.SetValue(poz, val, null);

@@ -512,8 +512,10 @@ namespace EDeklaracje
 
         private void S2_Click(object sender, EventArgs e)
         {
+            // The key filter admits only ',' as decimal separator; it is read as a dot with the
+            // invariant culture, so "1234,56" is 1234.56 whatever the culture.
             decimal Kwota;
-            if (!decimal.TryParse(ValueSign.Text, out Kwota))
+            if (!decimal.TryParse(ValueSign.Text.Replace(",", "."), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out Kwota))
             {
                 MessageBox.Show("Wpisz poprawną kwotę.");
                 ValueSign.Focus();
@@ -522,8 +524,6 @@ namespace EDeklaracje
             // Produces e.g. "ID: <id>, P: <first name> <surname>, <birth date>, K: <amount>" from
             // the read-only fields and the entered amount.
             string tMSC = "ID: " + tBIdPodatkowy.Text + ", P: " + tBImiePierwsze.Text + " " + tBImieNazwisko.Text + ", " + tBDataUrodzenia.Text + ", K: " + ValueSign.Text;
-            // Parsed with the UI thread's culture. The key filter admits only ',' as decimal
-            // separator, so "1234,56" reads as 1234.56 under a comma-decimal culture.
             Lib.Podpis_Deklaracja_DaneAutoryzujace(Gf.dGDoc, Gf.dGDoc.SelectedRows[0].Index, tMSC, Kwota);
 
             Lib.ViewXML(WBDokXLSSign, null, Lib.PD.PFePit);
