@@ -11,7 +11,7 @@ using Xunit;
 static class App
 {
     public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", ".."));
-    public static readonly string Exe = Path.Combine(Root, "001_EDeklaracje", "bin", "Debug", "net48", "EDeklaracje.exe");
+    public static readonly string Exe = Path.Combine(Root, "EDeklaracje", "bin", "Debug", "net48", "EDeklaracje.exe");
     /// <summary>The test host's HOME, set by test.runsettings; the program in this process keeps its files there.</summary>
     public static readonly string Home = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
     public const int StubPort = 8731;
@@ -68,7 +68,7 @@ static class App
     {
         if (stubs != null) return;
         string exe = Path.Combine(Root, "stubs", "bin", "Debug", "net48", "EDeklaracjeStubs.exe");
-        stubs = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + StubPort + " \"" + Path.Combine(Root, "001_EDeklaracje", "schemas") + "\"")
+        stubs = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + StubPort + " \"" + Path.Combine(Root, "EDeklaracje", "schemas") + "\"")
             { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardInput = true });
         Assert.StartsWith("listening", stubs.StandardOutput.ReadLine());
         new Thread(() => stubs.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
