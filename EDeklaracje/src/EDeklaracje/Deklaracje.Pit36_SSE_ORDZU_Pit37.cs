@@ -198,10 +198,10 @@ namespace EDeklaracje
 
             // Office codes are matched by enum member name, which is "Item" plus the code; an
             // unmatched code leaves KodUrzedu at its default.
-            string ssss = "Item" + sNaglowek.KodUrzedu;
+            string us = "Item" + sNaglowek.KodUrzedu;
                 foreach (object str in Enum.GetValues(typeof(Pit37.TKodUS)))
                 {
-                    if (str.ToString() == ssss)
+                    if (str.ToString() == us)
                     {
                         PropertyInfo[] myPropertyInfo3;
                         myPropertyInfo3 = typeof(Pit37.TNaglowek).GetProperties();
