@@ -283,7 +283,7 @@ namespace EBiblioteka
         
                 using (Graphics gImage = Graphics.FromImage(bitmap))
                 {
-                    gImage.DrawString(NrRef, new System.Drawing.Font("Thaoma", 8), Brushes.Black, X, Y);
+                    gImage.DrawString(NrRef, new System.Drawing.Font("Tahoma", 8), Brushes.Black, X, Y);
                     gImage.Flush();
                     bitmap.Save(FilWriteNrRef, System.Drawing.Imaging.ImageFormat.Bmp);
                 }
