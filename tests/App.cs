@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using Xunit;
 
@@ -59,6 +60,26 @@ static class App
             File.Copy(f, Path.Combine(target, name));
         }
         return uid;
+    }
+
+    /// <summary>Takes out of a placed return's P_&lt;UID&gt;.xml the lines that hold the text, as a host that left a position out.</summary>
+    public static void LeaveOut(string uid, string text)
+    {
+        string source = Path.Combine(Folder(uid), "P_" + uid + ".xml");
+        File.WriteAllLines(source, Array.FindAll(File.ReadAllLines(source), l => !l.Contains(text)));
+    }
+
+    /// <summary>Gives every other open form (a message box) the result as soon as it shows, until disposed.</summary>
+    public static System.Windows.Forms.Timer Answer(System.Windows.Forms.Form owner, System.Windows.Forms.DialogResult result)
+    {
+        var timer = new System.Windows.Forms.Timer { Interval = 100 };
+        timer.Tick += (s, e) =>
+        {
+            foreach (var box in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f != owner).ToList())
+                box.DialogResult = result;
+        };
+        timer.Start();
+        return timer;
     }
 
     static Process stubs;

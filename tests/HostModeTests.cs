@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using EDeklaracje;
@@ -40,8 +39,7 @@ public class HostModeTests
     public void AReturnLackingARequiredPositionShowsTheSchemaError()
     {
         string uid = App.Place("PIT-37");
-        string source = Path.Combine(App.Folder(uid), "P_" + uid + ".xml");
-        File.WriteAllLines(source, Array.FindAll(File.ReadAllLines(source), l => !l.Contains("PIT37_1.1.Podmiot1.Nazwisko")));
+        App.LeaveOut(uid, "PIT37_1.1.Podmiot1.Nazwisko");
 
         // What Form1_Load sets from the host's command line, then the form is shown.
         var form = ProgramTests.NewForm();
@@ -72,13 +70,7 @@ public class HostModeTests
         // The schema repository does not answer; the error box is closed as soon as it shows.
         var proxy = System.Net.WebRequest.DefaultWebProxy;
         System.Net.WebRequest.DefaultWebProxy = new System.Net.WebProxy("http://127.0.0.1:9/");
-        var close = new Timer { Interval = 100 };
-        close.Tick += (s, e) =>
-        {
-            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
-                box.DialogResult = DialogResult.OK;
-        };
-        close.Start();
+        var close = App.Answer(form, DialogResult.OK);
         try { typeof(Form1).GetMethod("Form1_Shown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty }); }
         finally { close.Dispose(); System.Net.WebRequest.DefaultWebProxy = proxy; }
 

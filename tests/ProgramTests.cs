@@ -95,13 +95,7 @@ public class ProgramTests
         Row(form, uid).Selected = true;
 
         // The question is answered "Yes" as soon as it shows.
-        var answer = new Timer { Interval = 100 };
-        answer.Tick += (s, e) =>
-        {
-            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
-                box.DialogResult = DialogResult.Yes;
-        };
-        answer.Start();
+        var answer = App.Answer(form, DialogResult.Yes);
         // The click on "Usuń"; PerformClick would need the window shown.
         try { typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form.bDel, new object[] { EventArgs.Empty }); }
         finally { answer.Dispose(); }

@@ -14,11 +14,7 @@ public abstract class FormTest
     protected void Import(string example, string xmlNamespace, string leftOut = null)
     {
         string uid = App.Place(example);
-        if (leftOut != null)
-        {
-            string source = Path.Combine(App.Folder(uid), "P_" + uid + ".xml");
-            File.WriteAllLines(source, File.ReadAllLines(source).Where(l => !l.Contains(leftOut)).ToArray());
-        }
+        if (leftOut != null) App.LeaveOut(uid, leftOut);
         var form = ProgramTests.Import(uid);
         E = XDocument.Load(Path.Combine(App.Folder(uid), "E_" + uid + ".xml"));
         Ns = xmlNamespace;
