@@ -74,6 +74,40 @@ public class ProgramTests
     }
 
     [Fact]
+    public void AReturnTheDatabaseRefusesIsNotListedAndTheProgramGoesOn()
+    {
+        string listed = App.Place("PIT-37"), uid = App.Place("PIT-38");
+        var form = Import(listed);
+        // A database of an earlier version, whose table lacks columns that the insert names.
+        string path = Path.Combine(App.Home, "earlier.sqlite"), kept = EBiblioteka.SQL.mcPath.DBPath;
+        File.Delete(path);
+        using (var c = new System.Data.SQLite.SQLiteConnection("Data Source=" + path + ";Version=3;"))
+        {
+            c.Open();
+            new System.Data.SQLite.SQLiteCommand("CREATE TABLE Document (LP INTEGER PRIMARY KEY AUTOINCREMENT, UID VARCHAR(36), Del BOOLEAN default 0)", c).ExecuteNonQuery();
+        }
+        var conn = EBiblioteka.SQL.mcConnect.Conn;
+        EBiblioteka.SQL.mcPath.DBPath = path;
+        EBiblioteka.SQL.mcConnect.Conn = null;
+        var answer = App.Answer(null, DialogResult.OK);     // the box with the query's error
+        try
+        {
+            form.Lib.PD = form.Lib.FoldersSet(uid);
+            form.ReadXML();
+        }
+        finally
+        {
+            answer.Dispose();
+            EBiblioteka.SQL.mcConnect.Conn?.Close();
+            EBiblioteka.SQL.mcPath.DBPath = kept;
+            EBiblioteka.SQL.mcConnect.Conn = conn;
+        }
+        Assert.Null(Row(form, uid));
+        Assert.Single(form.dGDoc.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["UID"].Value == listed);
+        Assert.NotNull(Listed(listed));
+    }
+
+    [Fact]
     public void AFileNotNamedAfterAReturnGivesNoUid()
     {
         var lib = new Biblioteka();

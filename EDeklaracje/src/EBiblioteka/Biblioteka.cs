@@ -1488,7 +1488,7 @@ namespace EBiblioteka
             Int64 Resault = SQL_OBJ.SQLInsert("Document");
             SQL.Document.LP = Resault;
             System.Data.SQLite.SQLiteDataReader SQLReader = SQL_OBJ.SQLSelect("Document", Resault);
-            SQLReader.Read();
+            SQLReader?.Read();
             // The row is added to the grid only when the insert returned a positive LP and the
             // record can be read back.
             if (Resault > 0 && SQLReader.HasRows)

@@ -186,6 +186,8 @@ namespace EBiblioteka.SQL
             vals += ")";
 
             Dr = SQLQuery(Sql + " " + vals + "; "+"SELECT max(LP) as last from "+TableName+";", parameters.ToArray());
+            // A failed insert gives no LP, which the caller takes as nothing added.
+            if (Dr == null) return 0;
             Dr.Read();
             // The id comes from the connection's LastInsertRowId, which is the LP the INSERT just
             // assigned.
